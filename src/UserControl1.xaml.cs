@@ -25,7 +25,7 @@ namespace twLicense.Controls.WPF
         {
             _log = log;
             DataContext = this;
-            _log?.Debug($"UserControl1 Instantiated");
+            _log?.Debug("UserControl1 Instantiated");
         }
 
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
